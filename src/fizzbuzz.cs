@@ -1,4 +1,8 @@
 using bundle;
+using ada = bundle.ada;
+using gnat = bundle.gnat;
+using interfaces = bundle.interfaces;
+using system = bundle.system;
 using mgnat.adalib;
 using System;
 [Serializable]
