@@ -1,7 +1,6 @@
 // Stand-in for the units of the Ada runtime that src/fizzbuzz.cs calls (namespace bundle, one *_pkg
 // class a unit), which this project does not have. It holds only the members that are called; a
 // unit with nothing to set up has empty elaboration, as fizzbuzz._elabs has.
-using mgnat.adalib;
 using System;
 using System.IO;
 using System.Text;
