@@ -174,27 +174,11 @@ public sealed class ada_fizzbuzz_pkg {
   }
   public static void adainit() {
     bool flagSet = true;
-    // The source string is copied into a fresh 73-byte array and then into a second array of the
-    // same length. restrictions therefore never shares storage with restrictionsSource.
-    byte[] restrictions, restrictionsSource = new byte[73];
-    GNAT_libc.getBytes("nnvvnnnvvnnnnnnvnvvvvvvnnnnvnvnnvnnnvnvnnnnnnnvvvnnnvvnvvnnnnnnnnnnnnnnn\0", 0, 73, restrictionsSource, 0);
-    byte[] restrictionsData = restrictionsSource;
-    int restrictionsLength = restrictionsSource.Length;
-    int first = 0, count = restrictionsLength, restrictionsOffset = first;
-    byte[] restrictionsCopy = new byte[count];
-    restrictions = restrictionsCopy;
-    System.Array.Copy(restrictionsData, restrictionsOffset, restrictionsCopy, 0, restrictions.Length);
-    // No interrupt states are given, so a zero-length array is passed. Array.Copy with length 0
-    // copies nothing.
-    byte[] interruptStates, interruptsSource = new byte[0];
-    byte[] interruptsData = interruptsSource;
-    int interruptsLength = interruptsSource.Length;
-    first = 0;
-    count = interruptsLength;
-    int interruptsOffset = first;
-    byte[] interruptsCopy = new byte[count];
-    interruptStates = interruptsCopy;
-    System.Array.Copy(interruptsData, interruptsOffset, interruptsCopy, 0, interruptStates.Length);
+    // The string is copied into a fresh 73-byte array on every call.
+    byte[] restrictions = new byte[73];
+    GNAT_libc.getBytes("nnvvnnnvvnnnnnnvnvvvvvvnnnnvnvnnvnnnvnvnnnnnnnvvvnnnvvnvvnnnnnnnnnnnnnnn\0", 0, restrictions.Length, restrictions, 0);
+    // No interrupt states are given, so a zero-length array is passed.
+    byte[] interruptStates = new byte[0];
     // Only the first call goes further. The two arrays above are still built on every call, but
     // they are only used below this guard.
     if (elab_done) return;
@@ -203,7 +187,7 @@ public sealed class ada_fizzbuzz_pkg {
     elab_done = true;
     // The restrictions and interrupt state arrays built above are passed here together with fixed
     // settings. Their layout belongs to GNAT_libc, so keep the argument order as it is.
-    GNAT_libc.__gnat_set_globals(0 - 1, 0 - 1, (byte)'b', (byte)' ', (byte)' ', (byte)' ', restrictions, interruptStates, 0, 0, 0, 0, 0);
+    GNAT_libc.__gnat_set_globals(-1, -1, (byte)'b', (byte)' ', (byte)' ', (byte)' ', restrictions, interruptStates, 0, 0, 0, 0, 0);
     // The handler is installed only if GNAT_libc does not already report one, so a repeated start
     // does not install it twice.
     if (GNAT_libc.__gnat_handler_installed == 0) GNAT_libc.__gnat_install_handler();
