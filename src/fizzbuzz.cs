@@ -426,11 +426,10 @@ public class fizzbuzz {
   }
   public static void run() {
     // Both bounds are inclusive, so 1 and 100 are both printed.
-    int first = 1, current, last = 100;
-    current = first;
+    int current = 1, last = 100;
     // The range is checked once before the loop. Inside, the exit test comes before the increment,
     // so current never goes past last. This stays correct even if last were int.MaxValue, and an
-    // empty range (first > last) prints nothing.
+    // empty range prints nothing.
     if (current <= last) while (true) {
       if (current % 3 == 0) {
         byte[] fizz = new byte[4];
@@ -445,28 +444,19 @@ public class fizzbuzz {
         GNAT_libc.getBytes("Buzz", 0, 4, buzz, 0);
         bundle.ada.text_io_pkg.put__4(buzz, 1, 4);
       }
-      int notFizz;
-      // The checks are repeated as 0/1 ints, and their AND is nonzero only when neither divides
-      // the number. For example 7 gives 1 & 1 and is printed as a number, while 9 gives 0 & 1 and
-      // gets no number.
-      if (current % 3 == 0) notFizz = 0; else notFizz = 1;
-      int notBuzz;
-      if (current % 5 == 0) notBuzz = 0; else notBuzz = 1;
-      if ((notFizz & notBuzz) != 0) {
+      // The number is printed only when neither 3 nor 5 divides it: 7 is printed, 9 is not.
+      if (current % 3 != 0 && current % 5 != 0) {
         // Width 1 means no padding, so 7 prints as "7" in the default base.
         bundle.ada.integer_text_io_pkg.put__2(current, 1, bundle.ada.integer_text_io_pkg.default_base);
-        byte[] emptyAfterNumber = new byte[0];
         // An empty put_line writes only the line end, which closes the line started by the number.
-        bundle.ada.text_io_pkg.put_line__2(emptyAfterNumber, 1, 0);
+        bundle.ada.text_io_pkg.put_line__2(new byte[0], 1, 0);
       } else {
-        byte[] emptyAfterWords = new byte[0];
         // The words above were written with put, which does not end a line. This empty put_line
         // ends it, giving exactly one line per number.
-        bundle.ada.text_io_pkg.put_line__2(emptyAfterWords, 1, 0);
+        bundle.ada.text_io_pkg.put_line__2(new byte[0], 1, 0);
       }
       if (current >= last) break;
       current++;
-      continue;
     }
   }
   public static void main(string[] args) {
